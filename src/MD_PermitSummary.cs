@@ -1194,6 +1194,7 @@ namespace Reports
             this.DataBand2.BeginRender += new EventHandler(this.DataBand2__BeginRender);
             this.DataBand2.EndRender += new EventHandler(this.DataBand2__EndRender);
             this.DataBand2.Rendering += new EventHandler(this.DataBand2__Rendering);
+            this.DataBand2.GetFilter += new StiFilterEventHandler(this.DataBand2__GetFilter);
             this.AggregateFunctions = new object[] {
                     this.Text2_Sum1};
             this.DataBand1.Components.Clear();

@@ -1,8 +1,13 @@
 namespace Reports.Tests
 {
     using System;
+    using System.Globalization;
+    using System.IO;
+    using System.Text;
+    using System.Threading;
     using MySqlConnector;
     using Stimulsoft.Report.Dictionary;
+    using Stimulsoft.Report.Export;
     using Xunit;
     
     /// <summary>
@@ -15,13 +20,41 @@ namespace Reports.Tests
         private const string ConnectionString = "data source=127.0.0.1; uid=reports; pwd=reports";
         
         [Fact]
+        public void PermitSummaryPrintsEachTypeWithTheTotalOfItsPermitsInTheRange()
+        {
+            this.ClearPermits();
+            this.Execute("INSERT INTO dbo.Permit_Types (Permit_Type) VALUES (@p0), (@p1), (@p2)", "Building", "Electrical", "Plumbing");
+            string permit = "INSERT INTO dbo.ValueOfPermits (Permit_Type, App_Approval_Date, Estimated_Project_Value) VALUES (@p0, @p1, @p2)";
+            this.Execute(permit, "Building", new DateTime(2006, 6, 5), 1200.50m);
+            this.Execute(permit, "Electrical", new DateTime(2006, 6, 12), null);
+            this.Execute(permit, "Building", new DateTime(2006, 6, 20), 300m);
+            this.Execute(permit, "Building", new DateTime(2006, 7, 15), 5000m);
+            this.Execute(permit, "Building", new DateTime(2006, 6, 29), 0m);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                MD_PermitSummary report = this.Render(new DateTime(2006, 6, 1), new DateTime(2006, 6, 30));
+                MemoryStream output = new MemoryStream();
+                report.ExportDocument(StiExportFormat.Text, output);
+                string line = new string('-', 77);
+                Assert.Equal(string.Join("\n", "Building", line, "$1,500.50", "Electrical", line, "$0.00", "Plumbing", line, "$0.00", ""), Encoding.UTF8.GetString(output.ToArray()).Replace("\r\n", "\n"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                this.ClearPermits();
+            }
+        }
+        
+        [Fact]
         public void WorkOrdersReadTheCurrentRowThroughTheirTypedProperties()
         {
             this.Execute("DELETE FROM reports.WorkOrders");
             this.Execute("INSERT INTO reports.WorkOrders (ID, WorkOrderID, LoggedDate, TotalCost) VALUES (@p0, @p1, @p2, @p3)", 42, "WO-42", new DateTime(2014, 7, 3, 13, 23, 9), 1234.56m);
             try
             {
-                MD_PermitSummary report = this.Render();
+                MD_PermitSummary report = this.Render(new DateTime(2006, 6, 1), new DateTime(2006, 6, 30));
                 Assert.Equal(42, report.WorkOrders.ID);
                 Assert.Equal("WO-42", report.WorkOrders.WorkOrderID);
                 Assert.Equal(new DateTime(2014, 7, 3, 13, 23, 9), report.WorkOrders.LoggedDate);
@@ -43,7 +76,7 @@ namespace Reports.Tests
             this.Execute("INSERT INTO dbo.ValueOfPermits (Permit_Type, App_Approval_Date, Estimated_Project_Value) VALUES (@p0, @p1, @p2)", "Electrical", new DateTime(2006, 6, 10), 50m);
             try
             {
-                Assert.Equal("Electrical", this.Render().PermitList.Relation1.Permit_Type);
+                Assert.Equal("Electrical", this.Render(new DateTime(2006, 6, 1), new DateTime(2006, 6, 30)).PermitList.Relation1.Permit_Type);
             }
             finally
             {
@@ -51,13 +84,15 @@ namespace Reports.Tests
             }
         }
         
-        private MD_PermitSummary Render()
+        private MD_PermitSummary Render(DateTime fromDate, DateTime toDate)
         {
             MD_PermitSummary report = new MD_PermitSummary();
             foreach (StiSqlDatabase database in report.Dictionary.Databases)
             {
                 database.ConnectionString = ConnectionString;
             }
+            report.FromDate = fromDate;
+            report.ToDate = toDate;
             report.Render();
             return report;
         }

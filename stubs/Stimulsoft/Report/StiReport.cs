@@ -4,9 +4,12 @@ namespace Stimulsoft.Report
     using System;
     using System.Collections.Generic;
     using System.Globalization;
+    using System.IO;
+    using System.Linq;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
+    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     
     public enum StiReportUnitType
@@ -25,6 +28,8 @@ namespace Stimulsoft.Report
         public StiDictionary Dictionary { get; } = new StiDictionary();
         
         public List<StiPage> Pages { get; } = new List<StiPage>();
+        
+        public List<StiPage> RenderedPages { get; } = new List<StiPage>();
         
         public bool NeedsCompiling { get; set; }
         
@@ -90,13 +95,47 @@ namespace Stimulsoft.Report
         }
         
         /// <summary>
-        /// Fills every data source from its database.
+        /// Fills every data source from its database, then prints each page into one rendered
+        /// page: every data band with no master walks its rows, and its details and footers
+        /// with it.
         /// </summary>
         public void Render()
         {
             foreach (StiSqlSource source in this.Dictionary.DataSources)
             {
                 source.Connect(this.Dictionary);
+            }
+            this.RenderedPages.Clear();
+            foreach (StiPage page in this.Pages)
+            {
+                StiPage rendered = new StiPage();
+                foreach (StiDataBand band in page.Components.OfType<StiDataBand>().Where(item => item.MasterComponent == null))
+                {
+                    band.Render(this.Dictionary, rendered.Components);
+                }
+                this.RenderedPages.Add(rendered);
+            }
+        }
+        
+        /// <summary>
+        /// Writes what was printed as text: each text on a line of its own, each horizontal line
+        /// as a row of '-', ten to the inch of its width.
+        /// </summary>
+        public void ExportDocument(StiExportFormat format, Stream stream)
+        {
+            using (StreamWriter writer = new StreamWriter(stream))
+            {
+                foreach (StiComponent component in this.RenderedPages.SelectMany(page => page.Components))
+                {
+                    if (component is StiSimpleText text)
+                    {
+                        writer.WriteLine(text.TextValue);
+                    }
+                    else if (component is StiHorizontalLinePrimitive)
+                    {
+                        writer.WriteLine(new string('-', (int)Math.Round(component.ClientRectangle.Width * 10)));
+                    }
+                }
             }
         }
     }
