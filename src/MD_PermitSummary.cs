@@ -1021,7 +1021,7 @@ namespace Reports
         public void DataBand2__BeginRender(object sender, EventArgs e)
         {
             this.Text2_Sum1.Init();
-            ((StiSimpleText)(this.Text2)).TextValue = "";
+            this.Text2.TextValue = "";
         }
         
         /// <summary>
@@ -1031,7 +1031,7 @@ namespace Reports
         /// </summary>
         public void DataBand2__EndRender(object sender, EventArgs e)
         {
-            ((StiSimpleText)(this.Text2)).SetText(new StiGetValue(this.Text2_GetValue_End));
+            this.Text2.SetText(new StiGetValue(this.Text2_GetValue_End));
         }
         
         /// <summary>
@@ -1095,8 +1095,8 @@ namespace Reports
             this.Page1 = new StiPage();
             this.Page1.Guid = "e4aae8c29e344fca8e34ba65b4dadaf1";
             this.Page1.Name = "Page1";
-            this.Page1.PageHeight = ((double)(11));
-            this.Page1.PageWidth = ((double)(8.5));
+            this.Page1.PageHeight = 11;
+            this.Page1.PageWidth = 8.5;
             this.Page1.PaperSize = System.Drawing.Printing.PaperKind.Letter;
             this.Page1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Page1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -1173,7 +1173,7 @@ namespace Reports
             this.Page1_Watermark = new StiWatermark();
             this.Page1_Watermark.Font = new System.Drawing.Font("Arial", 100);
             this.Page1_Watermark.Image = null;
-            this.Page1_Watermark.TextBrush = new StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.Page1_Watermark.TextBrush = new StiSolidBrush(System.Drawing.Color.FromArgb(50, 0, 0, 0));
             this.MD_PermitSummary_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
             this.PrinterSettings = this.MD_PermitSummary_PrinterSettings;
             this.Page1.Report = this;
